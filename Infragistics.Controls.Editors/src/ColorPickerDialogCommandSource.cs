@@ -1,4 +1,3 @@
-using Infragistics.Controls;
 using System.Windows.Input;
 
 namespace Infragistics.Controls.Editors
